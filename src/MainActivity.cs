@@ -29,7 +29,7 @@ namespace QUAMEDOR
 				Finish ();
 			} else {
 				myWebView = FindViewById<WebView>(Resource.Id.webview);
-				myWebView.LoadUrl("http://203.0.113.10/");
+				myWebView.LoadUrl("https://203.0.113.10/");
 				myWebView.SetWebViewClient(new WebViewClient());
 
 				WebSettings webSettings =  myWebView.Settings;
