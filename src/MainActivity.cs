@@ -19,9 +19,9 @@ namespace QUAMEDOR
 			base.OnCreate(bundle);
 			SetContentView(Resource.Layout.Main);
 
-			var networkStatus = (ConnectivityManager)GetSystemService (Context.ConnectivityService);
+			var connectivityManager = (ConnectivityManager)GetSystemService (Context.ConnectivityService);
 
-			NetworkInfo networkInfo = networkStatus.ActiveNetworkInfo;
+			NetworkInfo networkInfo = connectivityManager.ActiveNetworkInfo;
 			bool isOnline = (networkInfo != null && networkInfo.IsConnected);
 
 			if (!isOnline) {
